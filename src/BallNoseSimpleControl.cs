@@ -1,0 +1,55 @@
+using System;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using De.Selmerex.Tool.Properties;
+using De.Selmerex.Tool.Settings;
+using DevExpress.XtraEditors;
+
+namespace De.Selmerex.Tool
+{
+    public partial class BallNoseSimpleControl : DevExpress.XtraEditors.XtraUserControl
+    {
+        public delegate void TakeOnDelegate(De.Selmerex.Tool.Settings.IToolBase aIToolBase);
+
+        public event TakeOnDelegate TakeOnPressed;
+
+        public BallNoseSimpleControl()
+        {
+            InitializeComponent();
+            
+        }
+
+        private void simpleButtonTakeOn_Click(object sender, EventArgs e)
+        {
+            // Nothing happens without a subscriber. Each press builds a new BallNose from the
+            // current fields.
+            if (TakeOnPressed != null)
+                TakeOnPressed(GetEndMill());
+        }
+
+        private BallNose GetEndMill()
+        {
+            BallNose aEndMill = new BallNose();
+            // textEditType is read-only, so the type name is whatever the designer resources set.
+            aEndMill.TypeName = textEditType.Text;
+            aEndMill.Text = textEditName.Text;
+            aEndMill.Diameter = spinEditDiameter.Value;
+            return aEndMill;
+        }
+
+        public void SetBallNose(BallNose aBallNose)
+        {
+            textEditName.Text = aBallNose.Text;
+            // The designer limits this editor to 1–100.
+            spinEditDiameter.Value = aBallNose.Diameter;
+        }
+
+        public void Reset()
+        {
+            // Only the name is cleared; the diameter keeps its last value.
+            this.textEditName.Text = "";
+        }
+
+       
+    }
+}
