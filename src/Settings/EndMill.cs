@@ -1,0 +1,11 @@
+namespace De.Selmerex.Tool.Settings
+{
+    public class EndMill : IToolBase
+    {
+        public string TypeName { get; set; }
+
+        public string Text { get; set; }
+
+        public decimal Diameter { get; set; }
+    }
+}
