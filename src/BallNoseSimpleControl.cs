@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using De.Selmerex.Tool.Properties;
 using De.Selmerex.Tool.Settings;
 using DevExpress.XtraEditors;
 

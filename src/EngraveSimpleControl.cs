@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Utils;
 using De.Selmerex.Tool.Settings;
 
 namespace De.Selmerex.Tool
