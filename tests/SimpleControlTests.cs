@@ -40,6 +40,18 @@ namespace De.Selmerex.Tool.Tests
             ((SimpleButton)aControl.Controls["simpleButtonTakeOn"]).PerformClick();
         }
 
+        /// <summary>
+        /// Presses twice: each press hands over a separate tool of class T; returns the first.
+        /// </summary>
+        private static T PressTwice<T>(Control aControl, List<IToolBase> aTools)
+        {
+            Press(aControl);
+            Press(aControl);
+            Assert.Equal(2, aTools.Count);
+            Assert.NotSame(aTools[0], aTools[1]);
+            return Assert.IsType<T>(aTools[0]);
+        }
+
         [Fact]
         public void BallNoseTakeOnHandsANewBallNoseOfTheFields()
         {
@@ -49,15 +61,11 @@ namespace De.Selmerex.Tool.Tests
             SetName(lLoControl, "R3");
             Spin(lLoControl, "spinEditDiameter").Value = 6.5m;
 
-            Press(lLoControl);
-            Press(lLoControl);
+            BallNose lLoBallNose = PressTwice<BallNose>(lLoControl, lLoTools);
 
-            BallNose lLoBallNose = Assert.IsType<BallNose>(lLoTools[0]);
             Assert.Equal("BallNose", lLoBallNose.TypeName);
             Assert.Equal("R3", lLoBallNose.Text);
             Assert.Equal(6.5m, lLoBallNose.Diameter);
-            Assert.Equal(2, lLoTools.Count);
-            Assert.NotSame(lLoTools[0], lLoTools[1]);
         }
 
         [Fact]
@@ -69,15 +77,11 @@ namespace De.Selmerex.Tool.Tests
             SetName(lLoControl, "D10");
             Spin(lLoControl, "spinEditDiameter").Value = 10m;
 
-            Press(lLoControl);
-            Press(lLoControl);
+            EndMill lLoEndMill = PressTwice<EndMill>(lLoControl, lLoTools);
 
-            EndMill lLoEndMill = Assert.IsType<EndMill>(lLoTools[0]);
             Assert.Equal("EndMill", lLoEndMill.TypeName);
             Assert.Equal("D10", lLoEndMill.Text);
             Assert.Equal(10m, lLoEndMill.Diameter);
-            Assert.Equal(2, lLoTools.Count);
-            Assert.NotSame(lLoTools[0], lLoTools[1]);
         }
 
         [Fact]
@@ -91,17 +95,13 @@ namespace De.Selmerex.Tool.Tests
             Spin(lLoControl, "spinEditSideAngle").Value = 90m;
             Spin(lLoControl, "spinEditFlatDiameter").Value = 0.2m;
 
-            Press(lLoControl);
-            Press(lLoControl);
+            Engrave lLoEngrave = PressTwice<Engrave>(lLoControl, lLoTools);
 
-            Engrave lLoEngrave = Assert.IsType<Engrave>(lLoTools[0]);
             Assert.Equal("Engrave", lLoEngrave.TypeName);
             Assert.Equal("V90", lLoEngrave.Text);
             Assert.Equal(6m, lLoEngrave.Diameter);
             Assert.Equal(90m, lLoEngrave.SideAngle);
             Assert.Equal(0.2m, lLoEngrave.FlatDiameter);
-            Assert.Equal(2, lLoTools.Count);
-            Assert.NotSame(lLoTools[0], lLoTools[1]);
         }
 
         [Fact]
