@@ -23,17 +23,17 @@ namespace De.Selmerex.Tool
             // Nothing happens without a subscriber. Each press builds a new BallNose from the
             // current fields.
             if (TakeOnPressed != null)
-                TakeOnPressed(GetEndMill());
+                TakeOnPressed(GetBallNose());
         }
 
-        private BallNose GetEndMill()
+        private BallNose GetBallNose()
         {
-            BallNose aEndMill = new BallNose();
+            BallNose ballNose = new BallNose();
             // textEditType is read-only, so the type name is whatever the designer resources set.
-            aEndMill.TypeName = textEditType.Text;
-            aEndMill.Text = textEditName.Text;
-            aEndMill.Diameter = spinEditDiameter.Value;
-            return aEndMill;
+            ballNose.TypeName = textEditType.Text;
+            ballNose.Text = textEditName.Text;
+            ballNose.Diameter = spinEditDiameter.Value;
+            return ballNose;
         }
 
         public void SetBallNose(BallNose aBallNose)
